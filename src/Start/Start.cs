@@ -1,0 +1,62 @@
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using System.IO;
+using System.Threading;
+using Sunny.UI;
+using FastMC.function;
+using FastMC.ui;
+
+namespace FastMC.Start
+{
+    class Start
+    {
+        /// <summary>
+        /// Runs at startup. When launched from a folder ending in FastMC-Server it uses the ini
+        /// path relative to that folder; otherwise it creates FastMC-Server, copies the running
+        /// file into it (overwriting any older copy) and uses the ini path under that folder.
+        /// </summary>
+        public static void AppStart()
+        {
+            /***************** 服务器选择及配置文件路径初取 *****************/
+            if (PublicPermParam.GetStartPath().EndsWith("FastMC-Server"))
+            {
+                PublicParam.startingModel = 1;
+                Sunny.UI.BaseConfig<FastMCSettingIN>.Current.Load();
+            }
+            else
+            {
+                var dictionary = new DirectoryInfo("FastMC-Server");
+                if (!dictionary.Exists)
+                {
+                    dictionary.Create();
+                }
+                File.Copy(PublicPermParam.GetStartFilePath(), "FastMC-Server\\" + PublicPermParam.GetStartFileName(), true);
+                PublicParam.startingModel = 0;
+                Sunny.UI.BaseConfig<FastMCSettingOUT>.Current.Load();
+            }
+
+            /***************** 任务初始化 *****************/
+            Task task = new Task(() =>
+            {
+                // The check runs on a background task so the window is not blocked while the
+                // update servers answer.
+                Thread.Sleep(100);
+                var fastmcVCI = CheckUpdate.FastMCCheckUpdate();
+                // The running version is compared as the fixed string "1.0.0"; only a newer remote
+                // version opens the update dialog, and a null result from every server opens
+                // nothing.
+                if (fastmcVCI != null && PublicPermParam.VersionComparison("1.0.0", fastmcVCI.Version))
+                {
+                    FormDelegate.NewVersion_Entrance(true);
+
+                    UpdateForm updateForm = new UpdateForm(fastmcVCI);
+                    updateForm.ShowDialog();
+                }
+            });
+
+
+            /***************** 启动任务 *****************/
+            task.Start();
+        }
+    }
+}

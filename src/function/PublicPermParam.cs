@@ -1,0 +1,117 @@
+using FastMC.Entity;
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace FastMC.function
+{
+    internal class PublicPermParam
+    {
+        /// <summary>
+        /// 获取前台显示文本
+        /// </summary>
+        public static string GetFrontText()
+        {
+            string conent = "这里是公告栏";
+            return conent;
+        }
+        public static List<String> GetServerList()
+        {
+            var list = new List<String>();
+            list.Add("https://raw.githubusercontent.com/rennolix/FastMC-Version/master/fastmc.ini");
+            list.Add("https://ghproxy.com/https://raw.githubusercontent.com/rennolix/FastMC-Version/master/fastmc.ini");
+            list.Add("https://mirror-proxy.example/https://raw.githubusercontent.com/rennolix/FastMC-Version/master/fastmc.ini");
+            list.Add("https://git-proxy.example/https://raw.githubusercontent.com/rennolix/FastMC-Version/master/fastmc.ini");
+            list.Add("https://fastmc-update.example/fastmc.ini");
+            return list;
+        }
+
+        public static List<String> GetDownloadServerList()
+        {
+            var list = new List<String>();
+            list.Add("https://raw.githubusercontent.com/rennolix/FastMC-Version/master/exe/");
+            list.Add("https://git-proxy.example/https://raw.githubusercontent.com/rennolix/FastMC-Version/master/exe/");
+            list.Add("https://ghproxy.com/https://raw.githubusercontent.com/rennolix/FastMC-Version/master/exe/");
+            list.Add("https://mirror-proxy.example/https://raw.githubusercontent.com/rennolix/FastMC-Version/master/exe/");
+            list.Add("https://fastmc-update.example/");
+            return list;
+        }
+        public static string GetStartPath()
+        {
+            return Application.StartupPath;
+        }
+        public static string GetStartFilePath()
+        {
+            return Application.ExecutablePath;
+        }
+        public static string GetStartFileName()
+        {
+            System.IO.FileInfo fi = new System.IO.FileInfo(Application.ExecutablePath);
+            return fi.Name;
+        }
+
+        public static FastMCVersionIniClass ReturnVersionClass(string text)
+        {
+            FastMCVersionIniClass mcVersionIni = new FastMCVersionIniClass();
+            try
+            {
+
+                text = text.Replace("\r\n", "<>").Replace("\r", "<>").Replace("\n", "<>");
+                List<String> list = new List<String>();
+                int index;
+                while ((index = text.IndexOf("<>")) >= 0)
+                {
+                    list.Add(text.Substring(0, index));
+                    text = text.Substring(index + 2);
+                }
+                if (text.Length > 0)
+                {
+                    list.Add(text);
+                }
+                if (list.Count > 0)
+                {
+                    foreach (var str in list)
+                    {
+                        if (str.StartsWith("version")) mcVersionIni.Version = str.Substring(str.IndexOf("=") + 1);
+                        if (str.StartsWith("updatelog")) mcVersionIni.Updatelog = str.Substring(str.IndexOf("=") + 1);
+                        if (str.StartsWith("downloadurl")) mcVersionIni.Downloadurl = str.Substring(str.IndexOf("=") + 1);
+                        if (str.StartsWith("notice")) mcVersionIni.Notice = str.Substring(str.IndexOf("=") + 1);
+                        if (str.StartsWith("popup") && !str.StartsWith("popupnotice")) mcVersionIni.Popup = str.Substring(str.IndexOf("=") + 1);
+                        if (str.StartsWith("popupnotice")) mcVersionIni.Popupnotice = str.Substring(str.IndexOf("=") + 1);
+                    }
+                }
+            }
+            catch (Exception ex)
+            { }
+            return mcVersionIni;
+        }
+
+        /// <summary>
+        /// 对比版本,如果后台比前台版本大返回ture
+        /// </summary>
+        public static bool VersionComparison(string firstVersion,string latestVersion)
+        {
+            bool result = false;
+            try
+            {
+                firstVersion= firstVersion.Replace(".", "");
+                latestVersion=latestVersion.Replace(".", "");
+                if (firstVersion.Length< latestVersion.Length)
+                {
+                    result = true;
+                }
+                else if (firstVersion.Length == latestVersion.Length)
+                {
+                    if (Convert.ToInt32(firstVersion) < Convert.ToInt32(latestVersion))
+                    {
+                        result = true;
+                    }
+                }
+            }catch(Exception e)
+            {
+
+            }
+            return result;
+        }
+    }
+}
