@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace FastMC
@@ -26,6 +27,10 @@ namespace FastMC
             var assemblyName = e.Name.Contains(",") ? e.Name.Substring(0, e.Name.IndexOf(',')) : e.Name.Replace(".dll", "");
             if (assemblyName == "FastMC.resources") return null;
 
+            // An assembly already loaded from the resources is handed out again, not loaded a second time
+            var loaded = AppDomain.CurrentDomain.GetAssemblies().FirstOrDefault(a => a.GetName().Name == assemblyName);
+            if (loaded != null) return loaded;
+
             var resourceName = "FastMC.Resources." + assemblyName + ".dll";
             using (var stream = Assembly.GetExecutingAssembly().GetManifestResourceStream(resourceName))
             {
@@ -35,6 +40,8 @@ namespace FastMC
                 return Assembly.Load(assemblyData);
             }
         }
+        // Not inlined into Main, so Form1's libraries are loaded only after the resolver is registered
+        [MethodImpl(MethodImplOptions.NoInlining)]
         static void BeginRun()
         {
             var app = new Form1();
