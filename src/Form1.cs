@@ -182,6 +182,8 @@ namespace FastMC
             NewVersionPictureBox.Visible = false;
             // 默认掉电脑操作页
             TabMenu.SelectedIndex = 1;
+            // 公告栏文本只在加载时设置一次, 检查更新推送的公告不会被切换标签覆盖
+            FrontTextBox.Text = PublicPermParam.GetFrontText();
 
             // App startup runs after the version label, title and default tab are set, so anything
             // it starts sees the form in that state.
@@ -205,8 +207,6 @@ namespace FastMC
                 // 信息文本框
                 this.FrontTextBox.Left = (this.FrontTabPage.Width - FrontTextBox.Width) / 2;
                 this.FrontTextBox.Top = this.FrontTitleLabel.Bottom + 20;
-                // The front text is reloaded on every selection of this tab.
-                FrontTextBox.Text = PublicPermParam.GetFrontText();
 
                 // 按钮
                 this.FrontButtonFlowLayoutPanel.Left = (this.FrontTabPage.Width - FrontButtonFlowLayoutPanel.Width) / 2;

@@ -58,7 +58,7 @@ namespace FastMC.Tests
             return true;
         }
 
-        protected static int ClosedPort()
+        internal static int ClosedPort()
         {
             var listener = new TcpListener(System.Net.IPAddress.Loopback, 0);
             listener.Start();

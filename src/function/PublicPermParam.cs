@@ -15,8 +15,24 @@ namespace FastMC.function
             string conent = "这里是公告栏";
             return conent;
         }
+        /// <summary>
+        /// 本机更新服务器: 环境变量 FASTMC_UPDATE_SERVER 中以 ; 分隔的地址, 各加上 path; 未设置时为 null
+        /// </summary>
+        private static List<String> GetSettingServerList(string path)
+        {
+            var setting = Environment.GetEnvironmentVariable("FASTMC_UPDATE_SERVER");
+            if (string.IsNullOrEmpty(setting)) return null;
+            var list = new List<String>();
+            foreach (var address in setting.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                list.Add(address + path);
+            }
+            return list;
+        }
         public static List<String> GetServerList()
         {
+            var settingList = GetSettingServerList("fastmc.ini");
+            if (settingList != null) return settingList;
             var list = new List<String>();
             list.Add("https://raw.githubusercontent.com/rennolix/FastMC-Version/master/fastmc.ini");
             list.Add("https://ghproxy.com/https://raw.githubusercontent.com/rennolix/FastMC-Version/master/fastmc.ini");
@@ -28,6 +44,8 @@ namespace FastMC.function
 
         public static List<String> GetDownloadServerList()
         {
+            var settingList = GetSettingServerList("exe/");
+            if (settingList != null) return settingList;
             var list = new List<String>();
             list.Add("https://raw.githubusercontent.com/rennolix/FastMC-Version/master/exe/");
             list.Add("https://git-proxy.example/https://raw.githubusercontent.com/rennolix/FastMC-Version/master/exe/");
