@@ -456,13 +456,13 @@ namespace FastMC
         // 应用设置按钮
         private void BaseConfigSaveButton_Click(object sender, EventArgs e)
         {
-
+            BaseConfigSaveReset.Save();
         }
 
         // 重置按钮
         private void BaseConfigResetButton_Click(object sender, EventArgs e)
         {
-            
+            BaseConfigSaveReset.Reset();
         }
 
         protected override void Dispose(bool disposing)
