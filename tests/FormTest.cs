@@ -67,11 +67,16 @@ namespace FastMC.Tests
             return port;
         }
 
-        public virtual void Dispose()
+        public void Dispose()
         {
-            Window?.Dispose();
+            if (Window != null)
+            {
+                // Lets the window's start-up check end before the next test names other servers.
+                var watch = Stopwatch.StartNew();
+                PumpUntil(() => watch.ElapsedMilliseconds > 300);
+                Window.Dispose();
+            }
             Environment.CurrentDirectory = startFolder;
-            Environment.SetEnvironmentVariable("FASTMC_UPDATE_SERVER", null);
             try { Directory.Delete(WorkFolder, true); } catch (IOException) { }
         }
     }

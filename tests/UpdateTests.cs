@@ -37,7 +37,7 @@ namespace FastMC.Tests
                 Open();
 
                 UpdateForm dialog = null;
-                Assert.True(PumpUntil(() => (dialog = Application.OpenForms.OfType<UpdateForm>().FirstOrDefault()) != null && Read(dialog) != "UpdateForm"));
+                Assert.True(PumpUntil(() => (dialog = Application.OpenForms.OfType<UpdateForm>().FirstOrDefault()) != null && dialog.IsHandleCreated && Read(dialog) != "UpdateForm"));
                 try
                 {
                     Assert.Equal("检查到新版本 V1.2.0", Read(dialog));

@@ -166,11 +166,6 @@ namespace Sunny.UI
     /// </summary>
     public class UIGroupBox : GroupBox
     {
-        public UIGroupBox()
-        {
-            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
-        }
-
         public ToolStripStatusLabelBorderSides RectSides { get; set; } = ToolStripStatusLabelBorderSides.All;
         public ContentAlignment TextAlignment { get; set; } = ContentAlignment.MiddleCenter;
         public bool StyleCustomMode { get; set; }
@@ -191,11 +186,6 @@ namespace Sunny.UI
 
     public class UIFlowLayoutPanel : FlowLayoutPanel
     {
-        public UIFlowLayoutPanel()
-        {
-            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
-        }
-
         public Color RectColor { get; set; }
         public bool ShowText { get; set; }
         public UIStyle Style { get; set; }
