@@ -93,6 +93,8 @@ namespace FastMC.Tests
             Assert.False(PublicPermParam.VersionComparison("1.2.0", "1.0.9"));
             Assert.True(PublicPermParam.VersionComparison("1.9.9", "1.10.0"));
             Assert.False(PublicPermParam.VersionComparison("1.10.0", "1.9.9"));
+            Assert.True(PublicPermParam.VersionComparison("1.0.10", "1.1.0"));
+            Assert.False(PublicPermParam.VersionComparison("1.1.0", "1.0.10"));
             Assert.False(PublicPermParam.VersionComparison("1.0.0", "x.y.z"));
         }
 

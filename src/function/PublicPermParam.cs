@@ -1,4 +1,4 @@
-using FastMC.Entity;
+﻿using FastMC.Entity;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
@@ -112,17 +112,15 @@ namespace FastMC.function
             bool result = false;
             try
             {
-                firstVersion= firstVersion.Replace(".", "");
-                latestVersion=latestVersion.Replace(".", "");
-                if (firstVersion.Length< latestVersion.Length)
+                string[] firstParts = firstVersion.Split('.'), latestParts = latestVersion.Split('.');
+                for (int i = 0; i < Math.Max(firstParts.Length, latestParts.Length); i++)
                 {
-                    result = true;
-                }
-                else if (firstVersion.Length == latestVersion.Length)
-                {
-                    if (Convert.ToInt32(firstVersion) < Convert.ToInt32(latestVersion))
+                    int first = i < firstParts.Length ? Convert.ToInt32(firstParts[i]) : 0;
+                    int latest = i < latestParts.Length ? Convert.ToInt32(latestParts[i]) : 0;
+                    if (first != latest)
                     {
-                        result = true;
+                        result = first < latest;
+                        break;
                     }
                 }
             }catch(Exception e)
