@@ -1,4 +1,4 @@
-﻿using FastMC.Entity;
+using FastMC.Entity;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
