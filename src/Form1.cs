@@ -352,15 +352,15 @@ namespace FastMC
                 // Each of the three config columns gets a third of the width, rounded down. For
                 // example, a width of 1019 gives 339, and the leftover pixels and the 1-pixel gaps
                 // add up to the remainder.
-                int BaseTatalConfigGroupBoxWeight = this.BaseTotalConfigGroupBox.Width / 3;
-                int BaseTatalConfigGroupBoxHeight = this.BaseTotalConfigGroupBox.Height;
+                int BaseTotalConfigGroupBoxWidth = this.BaseTotalConfigGroupBox.Width / 3;
+                int BaseTotalConfigGroupBoxHeight = this.BaseTotalConfigGroupBox.Height;
 
                 // 基础设置模快1
                 ConfigGroupBox1.Text = "";
                 ConfigGroupBox1.Location = new Drawing.Point(0, 0);
                 ConfigGroupBox1.FillColor = Drawing.Color.White;
                 ConfigGroupBox1.RectSides = ToolStripStatusLabelBorderSides.None;
-                ConfigGroupBox1.Size = new Drawing.Size(BaseTatalConfigGroupBoxWeight, BaseTatalConfigGroupBoxHeight);
+                ConfigGroupBox1.Size = new Drawing.Size(BaseTotalConfigGroupBoxWidth, BaseTotalConfigGroupBoxHeight);
 
                 // 基础设置模块2
                 ConfigGroupBox2.Text = "";
@@ -369,14 +369,14 @@ namespace FastMC
                 ConfigGroupBox2.Location = new Drawing.Point(ConfigGroupBox1.Right + 1, 0);
                 ConfigGroupBox2.FillColor = Drawing.Color.White;
                 ConfigGroupBox2.RectSides = ToolStripStatusLabelBorderSides.None;
-                ConfigGroupBox2.Size = new Drawing.Size(BaseTatalConfigGroupBoxWeight, BaseTatalConfigGroupBoxHeight);
+                ConfigGroupBox2.Size = new Drawing.Size(BaseTotalConfigGroupBoxWidth, BaseTotalConfigGroupBoxHeight);
 
                 // 基础设置模块3
                 ConfigGroupBox3.Text = "";
                 ConfigGroupBox3.Location = new Drawing.Point(ConfigGroupBox2.Right + 1, 0);
                 ConfigGroupBox3.FillColor = Drawing.Color.White;
                 ConfigGroupBox3.RectSides = ToolStripStatusLabelBorderSides.None;
-                ConfigGroupBox3.Size = new Drawing.Size(BaseTatalConfigGroupBoxWeight, BaseTatalConfigGroupBoxHeight);
+                ConfigGroupBox3.Size = new Drawing.Size(BaseTotalConfigGroupBoxWidth, BaseTotalConfigGroupBoxHeight);
 
                 // 基础设置命令栏
                 BaseConfigBtnGroupBox.Text = "";
@@ -386,7 +386,7 @@ namespace FastMC
                 BaseConfigBtnGroupBox.Location = new Drawing.Point(0, ConfigGroupBox3.Height - 200 - 60);
                 BaseConfigBtnGroupBox.FillColor = Drawing.Color.White;
                 BaseConfigBtnGroupBox.RectSides = ToolStripStatusLabelBorderSides.None; 
-                BaseConfigBtnGroupBox.Size = new Drawing.Size(BaseTatalConfigGroupBoxWeight, 200);
+                BaseConfigBtnGroupBox.Size = new Drawing.Size(BaseTotalConfigGroupBoxWidth, 200);
 
 
                 // 基础设置模块1页面布局

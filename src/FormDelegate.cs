@@ -38,7 +38,7 @@ namespace FastMC
             }
         }
 
-        public static void Notice_Entrace(string text)
+        public static void Notice_Entrance(string text)
         {
             var noticeDelegate = new Notice_Delegate(Notice_Function);
             Form1.MainForm.Invoke(noticeDelegate, text);

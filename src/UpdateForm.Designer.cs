@@ -26,7 +26,7 @@ namespace FastMC {
             this.UpdateTipLabel = new Sunny.UI.UILabel();
             this.UpdateOnlineButton = new Sunny.UI.UIButton();
             this.UpdatePanButton = new Sunny.UI.UIButton();
-            this.CanelUpdateButton = new Sunny.UI.UIButton();
+            this.CancelUpdateButton = new Sunny.UI.UIButton();
             this.TipsTextBox = new Sunny.UI.UIRichTextBox();
             this.SuspendLayout();
             // 
@@ -74,21 +74,21 @@ namespace FastMC {
             this.UpdatePanButton.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
             this.UpdatePanButton.Click += new System.EventHandler(this.UpdatePanButton_Click);
             // 
-            // CanelUpdateButton
+            // CancelUpdateButton
             // 
-            this.CanelUpdateButton.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.CanelUpdateButton.Font = new System.Drawing.Font("微软雅黑", 10.8F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.CanelUpdateButton.Location = new System.Drawing.Point(325, 269);
-            this.CanelUpdateButton.Margin = new System.Windows.Forms.Padding(0);
-            this.CanelUpdateButton.MinimumSize = new System.Drawing.Size(1, 1);
-            this.CanelUpdateButton.Name = "CanelUpdateButton";
-            this.CanelUpdateButton.Radius = 10;
-            this.CanelUpdateButton.Size = new System.Drawing.Size(100, 35);
-            this.CanelUpdateButton.TabIndex = 4;
-            this.CanelUpdateButton.Text = "暂不更新";
-            this.CanelUpdateButton.TipsFont = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.CanelUpdateButton.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
-            this.CanelUpdateButton.Click += new System.EventHandler(this.CanelUpdateButton_Click);
+            this.CancelUpdateButton.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.CancelUpdateButton.Font = new System.Drawing.Font("微软雅黑", 10.8F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.CancelUpdateButton.Location = new System.Drawing.Point(325, 269);
+            this.CancelUpdateButton.Margin = new System.Windows.Forms.Padding(0);
+            this.CancelUpdateButton.MinimumSize = new System.Drawing.Size(1, 1);
+            this.CancelUpdateButton.Name = "CancelUpdateButton";
+            this.CancelUpdateButton.Radius = 10;
+            this.CancelUpdateButton.Size = new System.Drawing.Size(100, 35);
+            this.CancelUpdateButton.TabIndex = 4;
+            this.CancelUpdateButton.Text = "暂不更新";
+            this.CancelUpdateButton.TipsFont = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.CancelUpdateButton.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
+            this.CancelUpdateButton.Click += new System.EventHandler(this.CancelUpdateButton_Click);
             // 
             // TipsTextBox
             // 
@@ -113,7 +113,7 @@ namespace FastMC {
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.ClientSize = new System.Drawing.Size(486, 317);
             this.Controls.Add(this.TipsTextBox);
-            this.Controls.Add(this.CanelUpdateButton);
+            this.Controls.Add(this.CancelUpdateButton);
             this.Controls.Add(this.UpdatePanButton);
             this.Controls.Add(this.UpdateOnlineButton);
             this.Controls.Add(this.UpdateTipLabel);
@@ -135,7 +135,7 @@ namespace FastMC {
         private Sunny.UI.UILabel UpdateTipLabel;
         private Sunny.UI.UIButton UpdateOnlineButton;
         private Sunny.UI.UIButton UpdatePanButton;
-        private Sunny.UI.UIButton CanelUpdateButton;
+        private Sunny.UI.UIButton CancelUpdateButton;
         private Sunny.UI.UIRichTextBox TipsTextBox;
     }
 }

@@ -24,10 +24,10 @@ namespace FastMC
             Text = "检查到新版本 V" + versionOnLine.Version;
             UpdateTipLabel.Location = new Point((Width - UpdateTipLabel.Width) / 2, 45);
             TipsTextBox.Location = new Point((Width - TipsTextBox.Width) / 2, UpdateTipLabel.Bottom + 10);
-            var totalWidth = UpdateOnlineButton.Width + 20 + UpdatePanButton.Width + 20 + CanelUpdateButton.Width;
+            var totalWidth = UpdateOnlineButton.Width + 20 + UpdatePanButton.Width + 20 + CancelUpdateButton.Width;
             UpdateOnlineButton.Location = new Point((Width - totalWidth) / 2, TipsTextBox.Bottom + 10);
             UpdatePanButton.Location = new Point(UpdateOnlineButton.Right + 20, UpdateOnlineButton.Top);
-            CanelUpdateButton.Location = new Point(UpdatePanButton.Right + 20, UpdatePanButton.Top);
+            CancelUpdateButton.Location = new Point(UpdatePanButton.Right + 20, UpdatePanButton.Top);
             TipsTextBox.Clear();
             if (versionOnLine.Popup.Equals("true"))
             {
@@ -46,7 +46,7 @@ namespace FastMC
             {
                 UpdateOnlineButton.Enabled = false;
                 UpdatePanButton.Enabled = false;
-                CanelUpdateButton.Enabled = false;
+                CancelUpdateButton.Enabled = false;
                 bool result2 = false;
                 // 遍历所有下载源
                 foreach (var item in PublicPermParam.GetDownloadServerList())
@@ -70,7 +70,7 @@ namespace FastMC
                     Sunny.UI.UIMessageBox.ShowError("所有下载源请求失败，请使用网盘下载", true, true);
                     UpdateOnlineButton.Enabled = true;
                     UpdatePanButton.Enabled = true;
-                    CanelUpdateButton.Enabled = true;
+                    CancelUpdateButton.Enabled = true;
                 }
             }
         }
@@ -89,7 +89,7 @@ namespace FastMC
             }
         }
 
-        private void CanelUpdateButton_Click(object sender, EventArgs e)
+        private void CancelUpdateButton_Click(object sender, EventArgs e)
         {
             Close();
         }

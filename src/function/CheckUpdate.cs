@@ -67,7 +67,7 @@ namespace FastMC.function
 
             if (fastMCVersionIniClassFinal != null)
             {
-                FormDelegate.Notice_Entrace(fastMCVersionIniClassFinal.Notice);
+                FormDelegate.Notice_Entrance(fastMCVersionIniClassFinal.Notice);
             }
             return fastMCVersionIniClassFinal;
         }
