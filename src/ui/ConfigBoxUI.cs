@@ -23,10 +23,9 @@ namespace FastMC.ui
             // height 500 and label height 20 gives (500 - 260) / 24 = 10. Integer division
             // truncates, and a box shorter than thirteen labels makes the gap negative so rows
             // overlap.
-            int hGap = (Form1.MainForm.ConfigGroupBox1.Height - (Form1.MainForm.MotdLabel.Height * 13)) / 24;
-            // Despite its name, this is the horizontal margin between each input's right edge and
-            // the box's right edge.
-            int heightGap = 7;
+            int rowGap = (Form1.MainForm.ConfigGroupBox1.Height - (Form1.MainForm.MotdLabel.Height * 13)) / 24;
+            // Margin between each input's right edge and the box's right edge.
+            int rightMargin = 7;
 
             int panelWidth = Form1.MainForm.ConfigGroupBox1.Width;
 
@@ -34,50 +33,50 @@ namespace FastMC.ui
             // The vertical offset is half the height difference, so a taller input sits above the
             // label top and both share a centre line. Example: label 20 and box 30 give top - (-10
             // / 2) = top - (-5)... in C# -10 / 2 is -5, so the input sits 5 px higher.
-            Form1.MainForm.MotdTextBox.Location = new Point(panelWidth-Form1.MainForm.MotdTextBox.Width- heightGap, Form1.MainForm.MotdLabel.Top - ((Form1.MainForm.MotdLabel.Height - Form1.MainForm.MotdTextBox.Height) / 2));
+            Form1.MainForm.MotdTextBox.Location = new Point(panelWidth-Form1.MainForm.MotdTextBox.Width- rightMargin, Form1.MainForm.MotdLabel.Top - ((Form1.MainForm.MotdLabel.Height - Form1.MainForm.MotdTextBox.Height) / 2));
 
-            Form1.MainForm.ServerIPLabel.Location = new Point(firstLocationX, Form1.MainForm.MotdLabel.Bottom + hGap);
-            Form1.MainForm.ServerIPTextBox.Location = new Point(panelWidth - Form1.MainForm.ServerIPTextBox.Width - heightGap, Form1.MainForm.ServerIPLabel.Top - ((Form1.MainForm.ServerIPLabel.Height - Form1.MainForm.ServerIPTextBox.Height) / 2));
+            Form1.MainForm.ServerIPLabel.Location = new Point(firstLocationX, Form1.MainForm.MotdLabel.Bottom + rowGap);
+            Form1.MainForm.ServerIPTextBox.Location = new Point(panelWidth - Form1.MainForm.ServerIPTextBox.Width - rightMargin, Form1.MainForm.ServerIPLabel.Top - ((Form1.MainForm.ServerIPLabel.Height - Form1.MainForm.ServerIPTextBox.Height) / 2));
 
-            Form1.MainForm.ServerPortLabel.Location = new Point(firstLocationX, Form1.MainForm.ServerIPLabel.Bottom + hGap);
-            Form1.MainForm.ServerPortTextBox.Location = new Point(panelWidth - Form1.MainForm.ServerPortTextBox.Width - heightGap, Form1.MainForm.ServerPortLabel.Top - ((Form1.MainForm.ServerPortLabel.Height - Form1.MainForm.ServerPortTextBox.Height) / 2));
+            Form1.MainForm.ServerPortLabel.Location = new Point(firstLocationX, Form1.MainForm.ServerIPLabel.Bottom + rowGap);
+            Form1.MainForm.ServerPortTextBox.Location = new Point(panelWidth - Form1.MainForm.ServerPortTextBox.Width - rightMargin, Form1.MainForm.ServerPortLabel.Top - ((Form1.MainForm.ServerPortLabel.Height - Form1.MainForm.ServerPortTextBox.Height) / 2));
 
-            Form1.MainForm.LevelNameLabel.Location = new Point(firstLocationX, Form1.MainForm.ServerPortLabel.Bottom + hGap);
-            Form1.MainForm.LevelNameTextBox.Location = new Point(panelWidth - Form1.MainForm.LevelNameTextBox.Width - heightGap, Form1.MainForm.LevelNameLabel.Top - ((Form1.MainForm.LevelNameLabel.Height - Form1.MainForm.LevelNameTextBox.Height) / 2));
+            Form1.MainForm.LevelNameLabel.Location = new Point(firstLocationX, Form1.MainForm.ServerPortLabel.Bottom + rowGap);
+            Form1.MainForm.LevelNameTextBox.Location = new Point(panelWidth - Form1.MainForm.LevelNameTextBox.Width - rightMargin, Form1.MainForm.LevelNameLabel.Top - ((Form1.MainForm.LevelNameLabel.Height - Form1.MainForm.LevelNameTextBox.Height) / 2));
 
-            Form1.MainForm.LevelSeedLabel.Location = new Point(firstLocationX, Form1.MainForm.LevelNameLabel.Bottom + hGap);
-            Form1.MainForm.LevelSeedTextBox.Location = new Point(panelWidth - Form1.MainForm.LevelSeedTextBox.Width - heightGap, Form1.MainForm.LevelSeedLabel.Top - ((Form1.MainForm.LevelSeedLabel.Height - Form1.MainForm.LevelSeedTextBox.Height) / 2));
+            Form1.MainForm.LevelSeedLabel.Location = new Point(firstLocationX, Form1.MainForm.LevelNameLabel.Bottom + rowGap);
+            Form1.MainForm.LevelSeedTextBox.Location = new Point(panelWidth - Form1.MainForm.LevelSeedTextBox.Width - rightMargin, Form1.MainForm.LevelSeedLabel.Top - ((Form1.MainForm.LevelSeedLabel.Height - Form1.MainForm.LevelSeedTextBox.Height) / 2));
 
-            Form1.MainForm.ViewLabel.Location = new Point(firstLocationX, Form1.MainForm.LevelSeedLabel.Bottom + hGap);
+            Form1.MainForm.ViewLabel.Location = new Point(firstLocationX, Form1.MainForm.LevelSeedLabel.Bottom + rowGap);
             // Widths are set before the location is computed, because the X position subtracts the
             // current width; swapping the two lines would align using the old width.
             Form1.MainForm.ViewDistanceTextBox.Width = 120;
-            Form1.MainForm.ViewDistanceTextBox.Location = new Point(panelWidth - Form1.MainForm.ViewDistanceTextBox.Width - heightGap, Form1.MainForm.ViewLabel.Top - ((Form1.MainForm.ViewLabel.Height - Form1.MainForm.ViewDistanceTextBox.Height) / 2));
+            Form1.MainForm.ViewDistanceTextBox.Location = new Point(panelWidth - Form1.MainForm.ViewDistanceTextBox.Width - rightMargin, Form1.MainForm.ViewLabel.Top - ((Form1.MainForm.ViewLabel.Height - Form1.MainForm.ViewDistanceTextBox.Height) / 2));
 
-            Form1.MainForm.MaxPlayersLabel.Location = new Point(firstLocationX, Form1.MainForm.ViewLabel.Bottom + hGap);
-            Form1.MainForm.MaxPlayersTextBox.Location = new Point(panelWidth - Form1.MainForm.MaxPlayersTextBox.Width - heightGap, Form1.MainForm.MaxPlayersLabel.Top - ((Form1.MainForm.MaxPlayersLabel.Height - Form1.MainForm.MaxPlayersTextBox.Height) / 2));
+            Form1.MainForm.MaxPlayersLabel.Location = new Point(firstLocationX, Form1.MainForm.ViewLabel.Bottom + rowGap);
+            Form1.MainForm.MaxPlayersTextBox.Location = new Point(panelWidth - Form1.MainForm.MaxPlayersTextBox.Width - rightMargin, Form1.MainForm.MaxPlayersLabel.Top - ((Form1.MainForm.MaxPlayersLabel.Height - Form1.MainForm.MaxPlayersTextBox.Height) / 2));
 
-            Form1.MainForm.SpawnProtectionLabel.Location = new Point(firstLocationX, Form1.MainForm.MaxPlayersLabel.Bottom + hGap);
+            Form1.MainForm.SpawnProtectionLabel.Location = new Point(firstLocationX, Form1.MainForm.MaxPlayersLabel.Bottom + rowGap);
             Form1.MainForm.SpawnProtectionTextBox.Width = 100;
-            Form1.MainForm.SpawnProtectionTextBox.Location = new Point(panelWidth - Form1.MainForm.SpawnProtectionTextBox.Width - heightGap, Form1.MainForm.SpawnProtectionLabel.Top - ((Form1.MainForm.SpawnProtectionLabel.Height - Form1.MainForm.SpawnProtectionTextBox.Height) / 2));
+            Form1.MainForm.SpawnProtectionTextBox.Location = new Point(panelWidth - Form1.MainForm.SpawnProtectionTextBox.Width - rightMargin, Form1.MainForm.SpawnProtectionLabel.Top - ((Form1.MainForm.SpawnProtectionLabel.Height - Form1.MainForm.SpawnProtectionTextBox.Height) / 2));
 
-            Form1.MainForm.MaxBuildHeightLabel.Location = new Point(firstLocationX, Form1.MainForm.SpawnProtectionLabel.Bottom + hGap);
+            Form1.MainForm.MaxBuildHeightLabel.Location = new Point(firstLocationX, Form1.MainForm.SpawnProtectionLabel.Bottom + rowGap);
             Form1.MainForm.MaxBuildHeightTextBox.Width = 100;
-            Form1.MainForm.MaxBuildHeightTextBox.Location = new Point(panelWidth - Form1.MainForm.MaxBuildHeightTextBox.Width - heightGap, Form1.MainForm.MaxBuildHeightLabel.Top - ((Form1.MainForm.MaxBuildHeightLabel.Height - Form1.MainForm.MaxBuildHeightTextBox.Height) / 2));
+            Form1.MainForm.MaxBuildHeightTextBox.Location = new Point(panelWidth - Form1.MainForm.MaxBuildHeightTextBox.Width - rightMargin, Form1.MainForm.MaxBuildHeightLabel.Top - ((Form1.MainForm.MaxBuildHeightLabel.Height - Form1.MainForm.MaxBuildHeightTextBox.Height) / 2));
 
-            Form1.MainForm.QueryPortLabel.Location = new Point(firstLocationX, Form1.MainForm.MaxBuildHeightLabel.Bottom + hGap);
-            Form1.MainForm.QueryPortTextBox.Location = new Point(panelWidth - Form1.MainForm.QueryPortTextBox.Width - heightGap, Form1.MainForm.QueryPortLabel.Top - ((Form1.MainForm.QueryPortLabel.Height - Form1.MainForm.QueryPortTextBox.Height) / 2));
+            Form1.MainForm.QueryPortLabel.Location = new Point(firstLocationX, Form1.MainForm.MaxBuildHeightLabel.Bottom + rowGap);
+            Form1.MainForm.QueryPortTextBox.Location = new Point(panelWidth - Form1.MainForm.QueryPortTextBox.Width - rightMargin, Form1.MainForm.QueryPortLabel.Top - ((Form1.MainForm.QueryPortLabel.Height - Form1.MainForm.QueryPortTextBox.Height) / 2));
 
-            Form1.MainForm.RconPortLabel.Location = new Point(firstLocationX, Form1.MainForm.QueryPortLabel.Bottom + hGap);
-            Form1.MainForm.RconPortTextBox.Location = new Point(panelWidth - Form1.MainForm.RconPortTextBox.Width - heightGap, Form1.MainForm.RconPortLabel.Top - ((Form1.MainForm.RconPortLabel.Height - Form1.MainForm.RconPortTextBox.Height) / 2));
+            Form1.MainForm.RconPortLabel.Location = new Point(firstLocationX, Form1.MainForm.QueryPortLabel.Bottom + rowGap);
+            Form1.MainForm.RconPortTextBox.Location = new Point(panelWidth - Form1.MainForm.RconPortTextBox.Width - rightMargin, Form1.MainForm.RconPortLabel.Top - ((Form1.MainForm.RconPortLabel.Height - Form1.MainForm.RconPortTextBox.Height) / 2));
 
-            Form1.MainForm.RconPwdLabel.Location = new Point(firstLocationX, Form1.MainForm.RconPortLabel.Bottom + hGap);
+            Form1.MainForm.RconPwdLabel.Location = new Point(firstLocationX, Form1.MainForm.RconPortLabel.Bottom + rowGap);
             Form1.MainForm.RconPwdTextBox.Width = 130;
-            Form1.MainForm.RconPwdTextBox.Location = new Point(panelWidth - Form1.MainForm.RconPwdTextBox.Width - heightGap, Form1.MainForm.RconPwdLabel.Top - ((Form1.MainForm.RconPwdLabel.Height - Form1.MainForm.RconPwdTextBox.Height) / 2));
+            Form1.MainForm.RconPwdTextBox.Location = new Point(panelWidth - Form1.MainForm.RconPwdTextBox.Width - rightMargin, Form1.MainForm.RconPwdLabel.Top - ((Form1.MainForm.RconPwdLabel.Height - Form1.MainForm.RconPwdTextBox.Height) / 2));
             Form1.MainForm.RconPwdTextBox.PasswordChar = '●';
 
-            Form1.MainForm.LevelTypeLabel.Location = new Point(firstLocationX, Form1.MainForm.RconPwdLabel.Bottom + hGap);
-            Form1.MainForm.LevelTypeTextBox.Location = new Point(panelWidth - Form1.MainForm.LevelTypeTextBox.Width - heightGap, Form1.MainForm.LevelTypeLabel.Top - ((Form1.MainForm.LevelTypeLabel.Height - Form1.MainForm.LevelTypeTextBox.Height) / 2));
+            Form1.MainForm.LevelTypeLabel.Location = new Point(firstLocationX, Form1.MainForm.RconPwdLabel.Bottom + rowGap);
+            Form1.MainForm.LevelTypeTextBox.Location = new Point(panelWidth - Form1.MainForm.LevelTypeTextBox.Width - rightMargin, Form1.MainForm.LevelTypeLabel.Top - ((Form1.MainForm.LevelTypeLabel.Height - Form1.MainForm.LevelTypeTextBox.Height) / 2));
 
         }
 
@@ -88,55 +87,52 @@ namespace FastMC.ui
         public static void ConfigBox2UI()
         {
             int firstLocationX = 5;
-            // Computed like box 1 but not used below; row positions come from the box 1 labels
-            // instead.
-            int hGap = (Form1.MainForm.ConfigGroupBox2.Height - (Form1.MainForm.DifficultyLabel.Height * 13)) / 24;
-            int heightGap = 6;
+            int rightMargin = 6;
 
             int panelWidth = Form1.MainForm.ConfigGroupBox2.Width;
 
             Form1.MainForm.DifficultyLabel.Location = new Point(firstLocationX, Form1.MainForm.MotdLabel.Top );
-            Form1.MainForm.DifficultyComboBox.Location = new Point(panelWidth - Form1.MainForm.DifficultyComboBox.Width - heightGap, Form1.MainForm.DifficultyLabel.Top - ((Form1.MainForm.DifficultyLabel.Height - Form1.MainForm.DifficultyComboBox.Height) / 2));
+            Form1.MainForm.DifficultyComboBox.Location = new Point(panelWidth - Form1.MainForm.DifficultyComboBox.Width - rightMargin, Form1.MainForm.DifficultyLabel.Top - ((Form1.MainForm.DifficultyLabel.Height - Form1.MainForm.DifficultyComboBox.Height) / 2));
 
             Form1.MainForm.GameModeLabel.Location = new Point(firstLocationX, Form1.MainForm.ServerIPLabel.Top);
-            Form1.MainForm.GameModeComboBox.Location = new Point(panelWidth - Form1.MainForm.GameModeComboBox.Width - heightGap, Form1.MainForm.GameModeLabel.Top - ((Form1.MainForm.GameModeLabel.Height - Form1.MainForm.GameModeComboBox.Height) / 2));
+            Form1.MainForm.GameModeComboBox.Location = new Point(panelWidth - Form1.MainForm.GameModeComboBox.Width - rightMargin, Form1.MainForm.GameModeLabel.Top - ((Form1.MainForm.GameModeLabel.Height - Form1.MainForm.GameModeComboBox.Height) / 2));
 
             Form1.MainForm.AllowFlightLabel.Location = new Point(firstLocationX, Form1.MainForm.ServerPortLabel.Top);
-            Form1.MainForm.AllowFlightSwitch.Location = new Point(panelWidth - Form1.MainForm.AllowFlightSwitch.Width - heightGap, Form1.MainForm.AllowFlightLabel.Top - ((Form1.MainForm.AllowFlightLabel.Height - Form1.MainForm.AllowFlightSwitch.Height) / 2));
+            Form1.MainForm.AllowFlightSwitch.Location = new Point(panelWidth - Form1.MainForm.AllowFlightSwitch.Width - rightMargin, Form1.MainForm.AllowFlightLabel.Top - ((Form1.MainForm.AllowFlightLabel.Height - Form1.MainForm.AllowFlightSwitch.Height) / 2));
 
             Form1.MainForm.AllowNetherLabel.Location = new Point(firstLocationX, Form1.MainForm.LevelNameLabel.Top);
-            Form1.MainForm.AllowNetherSwitch.Location = new Point(panelWidth - Form1.MainForm.AllowNetherSwitch.Width - heightGap, Form1.MainForm.AllowNetherLabel.Top - ((Form1.MainForm.AllowNetherLabel.Height - Form1.MainForm.AllowNetherSwitch.Height) / 2));
+            Form1.MainForm.AllowNetherSwitch.Location = new Point(panelWidth - Form1.MainForm.AllowNetherSwitch.Width - rightMargin, Form1.MainForm.AllowNetherLabel.Top - ((Form1.MainForm.AllowNetherLabel.Height - Form1.MainForm.AllowNetherSwitch.Height) / 2));
 
             Form1.MainForm.EnableCommandBlockLabel.Location = new Point(firstLocationX, Form1.MainForm.LevelSeedLabel.Top);
             // Width is fixed before positioning for the same reason as in box 1: the X coordinate
             // depends on it.
             Form1.MainForm.EnableCommandBlockSwitch.Width = 70;
-            Form1.MainForm.EnableCommandBlockSwitch.Location = new Point(panelWidth - Form1.MainForm.EnableCommandBlockSwitch.Width - heightGap, Form1.MainForm.EnableCommandBlockLabel.Top - ((Form1.MainForm.EnableCommandBlockLabel.Height - Form1.MainForm.EnableCommandBlockSwitch.Height) / 2));
+            Form1.MainForm.EnableCommandBlockSwitch.Location = new Point(panelWidth - Form1.MainForm.EnableCommandBlockSwitch.Width - rightMargin, Form1.MainForm.EnableCommandBlockLabel.Top - ((Form1.MainForm.EnableCommandBlockLabel.Height - Form1.MainForm.EnableCommandBlockSwitch.Height) / 2));
 
             Form1.MainForm.OnlineModeLabel.Location = new Point(firstLocationX, Form1.MainForm.ViewLabel.Top);
-            Form1.MainForm.OnlineModeSwitch.Location = new Point(panelWidth - Form1.MainForm.OnlineModeSwitch.Width - heightGap, Form1.MainForm.OnlineModeLabel.Top - ((Form1.MainForm.OnlineModeLabel.Height - Form1.MainForm.OnlineModeSwitch.Height) / 2));
+            Form1.MainForm.OnlineModeSwitch.Location = new Point(panelWidth - Form1.MainForm.OnlineModeSwitch.Width - rightMargin, Form1.MainForm.OnlineModeLabel.Top - ((Form1.MainForm.OnlineModeLabel.Height - Form1.MainForm.OnlineModeSwitch.Height) / 2));
 
             Form1.MainForm.EnforceSecureProfileLabel.Location = new Point(firstLocationX, Form1.MainForm.MaxPlayersLabel.Top);
-            Form1.MainForm.EnforceSecureProfileSwitch.Location = new Point(panelWidth - Form1.MainForm.EnforceSecureProfileSwitch.Width - heightGap, Form1.MainForm.EnforceSecureProfileLabel.Top - ((Form1.MainForm.EnforceSecureProfileLabel.Height - Form1.MainForm.EnforceSecureProfileSwitch.Height) / 2));
+            Form1.MainForm.EnforceSecureProfileSwitch.Location = new Point(panelWidth - Form1.MainForm.EnforceSecureProfileSwitch.Width - rightMargin, Form1.MainForm.EnforceSecureProfileLabel.Top - ((Form1.MainForm.EnforceSecureProfileLabel.Height - Form1.MainForm.EnforceSecureProfileSwitch.Height) / 2));
 
             Form1.MainForm.OPPermissionLevelLabel.Location = new Point(firstLocationX, Form1.MainForm.SpawnProtectionLabel.Top);
             Form1.MainForm.OPPermissionLevelComboBox.Width = 90;
-            Form1.MainForm.OPPermissionLevelComboBox.Location = new Point(panelWidth - Form1.MainForm.OPPermissionLevelComboBox.Width - heightGap, Form1.MainForm.OPPermissionLevelLabel.Top - ((Form1.MainForm.OPPermissionLevelLabel.Height - Form1.MainForm.OPPermissionLevelComboBox.Height) / 2));
+            Form1.MainForm.OPPermissionLevelComboBox.Location = new Point(panelWidth - Form1.MainForm.OPPermissionLevelComboBox.Width - rightMargin, Form1.MainForm.OPPermissionLevelLabel.Top - ((Form1.MainForm.OPPermissionLevelLabel.Height - Form1.MainForm.OPPermissionLevelComboBox.Height) / 2));
 
             Form1.MainForm.WhiteListLabel.Location = new Point(firstLocationX, Form1.MainForm.MaxBuildHeightLabel.Top);
-            Form1.MainForm.WhiteListSwitch.Location = new Point(panelWidth - Form1.MainForm.WhiteListSwitch.Width - heightGap, Form1.MainForm.WhiteListLabel.Top - ((Form1.MainForm.WhiteListLabel.Height - Form1.MainForm.WhiteListSwitch.Height) / 2));
+            Form1.MainForm.WhiteListSwitch.Location = new Point(panelWidth - Form1.MainForm.WhiteListSwitch.Width - rightMargin, Form1.MainForm.WhiteListLabel.Top - ((Form1.MainForm.WhiteListLabel.Height - Form1.MainForm.WhiteListSwitch.Height) / 2));
 
             Form1.MainForm.EnableQueryLabel.Location = new Point(firstLocationX, Form1.MainForm.QueryPortLabel.Top);
-            Form1.MainForm.EnableQuerySwitch.Location = new Point(panelWidth - Form1.MainForm.EnableQuerySwitch.Width - heightGap, Form1.MainForm.EnableQueryLabel.Top - ((Form1.MainForm.EnableQueryLabel.Height - Form1.MainForm.EnableQuerySwitch.Height) / 2));
+            Form1.MainForm.EnableQuerySwitch.Location = new Point(panelWidth - Form1.MainForm.EnableQuerySwitch.Width - rightMargin, Form1.MainForm.EnableQueryLabel.Top - ((Form1.MainForm.EnableQueryLabel.Height - Form1.MainForm.EnableQuerySwitch.Height) / 2));
 
             Form1.MainForm.EnableRconLabel.Location = new Point(firstLocationX, Form1.MainForm.RconPortLabel.Top);
-            Form1.MainForm.EnableRconSwitch.Location = new Point(panelWidth - Form1.MainForm.EnableRconSwitch.Width - heightGap, Form1.MainForm.EnableRconLabel.Top - ((Form1.MainForm.EnableRconLabel.Height - Form1.MainForm.EnableRconSwitch.Height) / 2));
+            Form1.MainForm.EnableRconSwitch.Location = new Point(panelWidth - Form1.MainForm.EnableRconSwitch.Width - rightMargin, Form1.MainForm.EnableRconLabel.Top - ((Form1.MainForm.EnableRconLabel.Height - Form1.MainForm.EnableRconSwitch.Height) / 2));
 
             Form1.MainForm.EnableStatusLabel.Location = new Point(firstLocationX, Form1.MainForm.RconPwdLabel.Top);
-            Form1.MainForm.EnableStatusSwitch.Location = new Point(panelWidth - Form1.MainForm.EnableStatusSwitch.Width - heightGap, Form1.MainForm.EnableStatusLabel.Top - ((Form1.MainForm.EnableStatusLabel.Height - Form1.MainForm.EnableStatusSwitch.Height) / 2));
+            Form1.MainForm.EnableStatusSwitch.Location = new Point(panelWidth - Form1.MainForm.EnableStatusSwitch.Width - rightMargin, Form1.MainForm.EnableStatusLabel.Top - ((Form1.MainForm.EnableStatusLabel.Height - Form1.MainForm.EnableStatusSwitch.Height) / 2));
 
             Form1.MainForm.PVPLabel.Location = new Point(firstLocationX, Form1.MainForm.LevelTypeLabel.Top);
-            Form1.MainForm.PVPSwitch.Location = new Point(panelWidth - Form1.MainForm.PVPSwitch.Width - heightGap, Form1.MainForm.PVPLabel.Top - ((Form1.MainForm.PVPLabel.Height - Form1.MainForm.PVPSwitch.Height) / 2));
+            Form1.MainForm.PVPSwitch.Location = new Point(panelWidth - Form1.MainForm.PVPSwitch.Width - rightMargin, Form1.MainForm.PVPLabel.Top - ((Form1.MainForm.PVPLabel.Height - Form1.MainForm.PVPSwitch.Height) / 2));
         }
 
         /// <summary>
@@ -146,29 +142,28 @@ namespace FastMC.ui
         public static void ConfigBox3UI()
         {
             int firstLocationX = 5;
-            int hGap = (Form1.MainForm.ConfigGroupBox3.Height - (Form1.MainForm.MaxTickTimeLabel.Height * 13)) / 24;
             // A wider right margin than boxes 1 and 2 (30 against 7 and 6).
-            int heightGap = 30;
+            int rightMargin = 30;
 
             int panelWidth = Form1.MainForm.ConfigGroupBox3.Width;
 
             Form1.MainForm.MaxTickTimeLabel.Location = new Point(firstLocationX, Form1.MainForm.MotdLabel.Top);
-            Form1.MainForm.MaxTickTimeTextBox.Location = new Point(panelWidth - Form1.MainForm.MaxTickTimeTextBox.Width - heightGap, Form1.MainForm.MaxTickTimeLabel.Top - ((Form1.MainForm.MaxTickTimeLabel.Height - Form1.MainForm.MaxTickTimeTextBox.Height) / 2));
+            Form1.MainForm.MaxTickTimeTextBox.Location = new Point(panelWidth - Form1.MainForm.MaxTickTimeTextBox.Width - rightMargin, Form1.MainForm.MaxTickTimeLabel.Top - ((Form1.MainForm.MaxTickTimeLabel.Height - Form1.MainForm.MaxTickTimeTextBox.Height) / 2));
 
             Form1.MainForm.MaxWorldSizeLabel.Location = new Point(firstLocationX, Form1.MainForm.ServerIPLabel.Top);
-            Form1.MainForm.MaxWorldSizeTextBox.Location = new Point(panelWidth - Form1.MainForm.MaxWorldSizeTextBox.Width - heightGap, Form1.MainForm.MaxWorldSizeLabel.Top - ((Form1.MainForm.MaxWorldSizeLabel.Height - Form1.MainForm.MaxWorldSizeTextBox.Height) / 2));
+            Form1.MainForm.MaxWorldSizeTextBox.Location = new Point(panelWidth - Form1.MainForm.MaxWorldSizeTextBox.Width - rightMargin, Form1.MainForm.MaxWorldSizeLabel.Top - ((Form1.MainForm.MaxWorldSizeLabel.Height - Form1.MainForm.MaxWorldSizeTextBox.Height) / 2));
 
             Form1.MainForm.ForceGamemodeLabel.Location = new Point(firstLocationX, Form1.MainForm.ServerPortLabel.Top);
-            Form1.MainForm.ForceGamemodeSwitch.Location = new Point(panelWidth - Form1.MainForm.ForceGamemodeSwitch.Width - heightGap, Form1.MainForm.ForceGamemodeLabel.Top - ((Form1.MainForm.ForceGamemodeLabel.Height - Form1.MainForm.ForceGamemodeSwitch.Height) / 2));
+            Form1.MainForm.ForceGamemodeSwitch.Location = new Point(panelWidth - Form1.MainForm.ForceGamemodeSwitch.Width - rightMargin, Form1.MainForm.ForceGamemodeLabel.Top - ((Form1.MainForm.ForceGamemodeLabel.Height - Form1.MainForm.ForceGamemodeSwitch.Height) / 2));
 
             Form1.MainForm.GenerateStructuresLabel.Location = new Point(firstLocationX, Form1.MainForm.LevelNameLabel.Top);
-            Form1.MainForm.GenerateStructuresSwitch.Location = new Point(panelWidth - Form1.MainForm.GenerateStructuresSwitch.Width - heightGap, Form1.MainForm.GenerateStructuresLabel.Top - ((Form1.MainForm.GenerateStructuresLabel.Height - Form1.MainForm.GenerateStructuresSwitch.Height) / 2));
+            Form1.MainForm.GenerateStructuresSwitch.Location = new Point(panelWidth - Form1.MainForm.GenerateStructuresSwitch.Width - rightMargin, Form1.MainForm.GenerateStructuresLabel.Top - ((Form1.MainForm.GenerateStructuresLabel.Height - Form1.MainForm.GenerateStructuresSwitch.Height) / 2));
 
             Form1.MainForm.SpawnAnimalsLabel.Location = new Point(firstLocationX, Form1.MainForm.LevelSeedLabel.Top);
-            Form1.MainForm.SpawnAnimalsSwitch.Location = new Point(panelWidth - Form1.MainForm.SpawnAnimalsSwitch.Width - heightGap, Form1.MainForm.SpawnAnimalsLabel.Top - ((Form1.MainForm.SpawnAnimalsLabel.Height - Form1.MainForm.SpawnAnimalsSwitch.Height) / 2));
+            Form1.MainForm.SpawnAnimalsSwitch.Location = new Point(panelWidth - Form1.MainForm.SpawnAnimalsSwitch.Width - rightMargin, Form1.MainForm.SpawnAnimalsLabel.Top - ((Form1.MainForm.SpawnAnimalsLabel.Height - Form1.MainForm.SpawnAnimalsSwitch.Height) / 2));
 
             Form1.MainForm.SpawnMonstersLabel.Location = new Point(firstLocationX, Form1.MainForm.ViewLabel.Top);
-            Form1.MainForm.SpawnMonstersSwitch.Location = new Point(panelWidth - Form1.MainForm.SpawnMonstersSwitch.Width - heightGap, Form1.MainForm.SpawnMonstersLabel.Top - ((Form1.MainForm.SpawnMonstersLabel.Height - Form1.MainForm.SpawnMonstersSwitch.Height) / 2));
+            Form1.MainForm.SpawnMonstersSwitch.Location = new Point(panelWidth - Form1.MainForm.SpawnMonstersSwitch.Width - rightMargin, Form1.MainForm.SpawnMonstersLabel.Top - ((Form1.MainForm.SpawnMonstersLabel.Height - Form1.MainForm.SpawnMonstersSwitch.Height) / 2));
 
             //基础设置相关 Point(错左,错下)
             Form1.MainForm.BaseConfigSaveButton.Location = new Point((Form1.MainForm.ConfigGroupBox3.Width - Form1.MainForm.BaseConfigSaveButton.Width) / 2, 20);
