@@ -21,8 +21,8 @@ namespace FastMC
 
         public static void NewVersion_Entrance(bool isDisplay)
         {
-            var NewVersion_Entrance = new NewVersion_Delegate(NewVersion_Function);
-            Form1.MainForm.Invoke(NewVersion_Entrance, isDisplay);
+            var newVersionDelegate = new NewVersion_Delegate(NewVersion_Function);
+            Form1.MainForm.Invoke(newVersionDelegate, isDisplay);
         }
 
 

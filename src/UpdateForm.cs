@@ -47,18 +47,18 @@ namespace FastMC
                 UpdateOnlineButton.Enabled = false;
                 UpdatePanButton.Enabled = false;
                 CancelUpdateButton.Enabled = false;
-                bool result2 = false;
+                bool downloaded = false;
                 // 遍历所有下载源
                 foreach (var item in PublicPermParam.GetDownloadServerList())
                 {
                     if (Http.HttpDownload(item + "\\FastMC V" + versionOnLine.Version + ".exe",
                                           PublicPermParam.GetStartPath() + "\\FastMC V" + versionOnLine.Version + ".exe"))
                     {
-                        result2 = true;
+                        downloaded = true;
                         break;
                     }
                 }
-                if (result2)
+                if (downloaded)
                 {
                     Sunny.UI.UIMessageBox.ShowSuccess("下载完成！\r\n" +
                         "下载目录为当前启动目录，文件名为：FastMC V" + versionOnLine.Version + ".exe\r\n" +

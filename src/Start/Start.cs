@@ -25,10 +25,10 @@ namespace FastMC.Start
             }
             else
             {
-                var dictionary = new DirectoryInfo("FastMC-Server");
-                if (!dictionary.Exists)
+                var directory = new DirectoryInfo("FastMC-Server");
+                if (!directory.Exists)
                 {
-                    dictionary.Create();
+                    directory.Create();
                 }
                 File.Copy(PublicPermParam.GetStartFilePath(), "FastMC-Server\\" + PublicPermParam.GetStartFileName(), true);
                 PublicParam.startingModel = 0;
@@ -41,15 +41,15 @@ namespace FastMC.Start
                 // The check runs on a background task so the window is not blocked while the
                 // update servers answer.
                 Thread.Sleep(100);
-                var fastmcVCI = CheckUpdate.FastMCCheckUpdate();
+                var latestVersion = CheckUpdate.FastMCCheckUpdate();
                 // The running version is compared as the fixed string "1.0.0"; only a newer remote
                 // version opens the update dialog, and a null result from every server opens
                 // nothing.
-                if (fastmcVCI != null && PublicPermParam.VersionComparison("1.0.0", fastmcVCI.Version))
+                if (latestVersion != null && PublicPermParam.VersionComparison("1.0.0", latestVersion.Version))
                 {
                     FormDelegate.NewVersion_Entrance(true);
 
-                    UpdateForm updateForm = new UpdateForm(fastmcVCI);
+                    UpdateForm updateForm = new UpdateForm(latestVersion);
                     updateForm.ShowDialog();
                 }
             });

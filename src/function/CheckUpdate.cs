@@ -29,11 +29,11 @@ namespace FastMC.function
             {
                 // Copies the loop index so each lambda keeps its own server position rather than
                 // the final value of i.
-                int methodGroup = i;
+                int serverIndex = i;
                 Task<string> iTask = Task<string>.Factory.StartNew(() =>
                 {
                     string httpGetValue = null;
-                    httpGetValue = Http.HttpGet(PublicPermParam.GetServerList().GetRange(methodGroup, 1)[0]);
+                    httpGetValue = Http.HttpGet(PublicPermParam.GetServerList().GetRange(serverIndex, 1)[0]);
                     return httpGetValue;
                 });
 

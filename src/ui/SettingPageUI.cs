@@ -59,9 +59,9 @@ namespace FastMC.ui
             int itemsWidth3 = Form1.MainForm.SettingMemoryMinLabel.Width + hGap3 + Form1.MainForm.SettingMemoryMinTrackBar.Width + hGap3 + Form1.MainForm.SettingMemoryMinDisplayLabel.Width;
             // Height of the two label rows plus 20, used to centre the min/max pair vertically;
             // the rows themselves are spaced by interval (12), not 20.
-            int labelItemsWidthAndHeight = Form1.MainForm.SettingMemoryMinLabel.Height + 20 + Form1.MainForm.SettingMemoryMaxLabel.Height;
+            int labelItemsHeight = Form1.MainForm.SettingMemoryMinLabel.Height + 20 + Form1.MainForm.SettingMemoryMaxLabel.Height;
 
-            Form1.MainForm.SettingMemoryMinLabel.Location = new Point((parentContainerWidth - itemsWidth3) / 2, (parentContainerHeight - labelItemsWidthAndHeight) / 2 + interval);
+            Form1.MainForm.SettingMemoryMinLabel.Location = new Point((parentContainerWidth - itemsWidth3) / 2, (parentContainerHeight - labelItemsHeight) / 2 + interval);
             // Track bar is centred on the label by moving it up half the height difference; the
             // value label on the next line is centred on the track bar instead.
             Form1.MainForm.SettingMemoryMinTrackBar.Location = new Point(Form1.MainForm.SettingMemoryMinLabel.Right + hGap3, Form1.MainForm.SettingMemoryMinLabel.Top - ((Form1.MainForm.SettingMemoryMinTrackBar.Height - Form1.MainForm.SettingMemoryMinLabel.Height) / 2));
