@@ -173,7 +173,7 @@ namespace FastMC
         private void Form1_Load(object sender, EventArgs e)
         {
             // 设置版本信息1
-            VersionUILabel.Text = "V1.0.0";
+            VersionUILabel.Text = "V" + PublicParam.version;
 
             // The title gets the version text appended, so running this handler twice would append
             // it twice.
@@ -307,7 +307,7 @@ namespace FastMC
                 ControlGroupBox.Top = ServerStatusPictureBox.Bottom + 5;
                 ControlGroupBox.Left = ServerStatusPictureBox.Left;
                 ControlTextBox.BackColor = Drawing.Color.White;
-                ControlTextBox.Top = (35);
+                ControlTextBox.Top = 35;
                 ControlTextBox.Left = 5;
                 ControlTextBox.Width = ControlGroupBox.Width - 10;
                 // Leaves 35 pixels at the top to match ControlTextBox.Top, 10 pixels at the bottom

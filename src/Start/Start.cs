@@ -18,19 +18,19 @@ namespace FastMC.Start
         public static void AppStart()
         {
             /***************** 服务器选择及配置文件路径初取 *****************/
-            if (PublicPermParam.GetStartPath().EndsWith("FastMC-Server"))
+            if (PublicPermParam.GetStartPath().EndsWith(PublicParam.ServerPath))
             {
                 PublicParam.startingModel = 1;
                 Sunny.UI.BaseConfig<FastMCSettingIN>.Current.Load();
             }
             else
             {
-                var directory = new DirectoryInfo("FastMC-Server");
+                var directory = new DirectoryInfo(PublicParam.ServerPath);
                 if (!directory.Exists)
                 {
                     directory.Create();
                 }
-                File.Copy(PublicPermParam.GetStartFilePath(), "FastMC-Server\\" + PublicPermParam.GetStartFileName(), true);
+                File.Copy(PublicPermParam.GetStartFilePath(), PublicParam.ServerPath + "\\" + PublicPermParam.GetStartFileName(), true);
                 PublicParam.startingModel = 0;
                 Sunny.UI.BaseConfig<FastMCSettingOUT>.Current.Load();
             }
@@ -42,10 +42,10 @@ namespace FastMC.Start
                 // update servers answer.
                 Thread.Sleep(100);
                 var latestVersion = CheckUpdate.FastMCCheckUpdate();
-                // The running version is compared as the fixed string "1.0.0"; only a newer remote
+                // The running version is compared with PublicParam.version; only a newer remote
                 // version opens the update dialog, and a null result from every server opens
                 // nothing.
-                if (latestVersion != null && PublicPermParam.VersionComparison("1.0.0", latestVersion.Version))
+                if (latestVersion != null && PublicPermParam.VersionComparison(PublicParam.version, latestVersion.Version))
                 {
                     FormDelegate.NewVersion_Entrance(true);
 

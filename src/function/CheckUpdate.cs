@@ -30,21 +30,15 @@ namespace FastMC.function
                 // Copies the loop index so each lambda keeps its own server position rather than
                 // the final value of i.
                 int serverIndex = i;
-                Task<string> iTask = Task<string>.Factory.StartNew(() =>
-                {
-                    string httpGetValue = null;
-                    httpGetValue = Http.HttpGet(PublicPermParam.GetServerList().GetRange(serverIndex, 1)[0]);
-                    return httpGetValue;
-                });
+                Task<string> iTask = Task<string>.Factory.StartNew(() => Http.HttpGet(PublicPermParam.GetServerList()[serverIndex]));
 
                 tasks.Add(iTask);
             }
 
             //异步执行服务器列表,并确定最高版本
             //创建 Task[] 数组
-            Task[] ts = tasks.ToArray();
             //开始执行所有任务,并等待执行完成
-            Task.WaitAll(ts);
+            Task.WaitAll(tasks.ToArray());
             foreach (var item in tasks)
             {
                 if (item.Result != null)

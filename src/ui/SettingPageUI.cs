@@ -31,7 +31,7 @@ namespace FastMC.ui
             // The +8 pushes controls below true centre, presumably leaving room for the box title
             // strip.
             Form1.MainForm.SettingJavaComboBox.Location = new Point((parentContainerWidth - itemsWidth) / 2, (parentContainerHeight - Form1.MainForm.SettingJavaComboBox.Height) / 2 + 8);
-            Form1.MainForm.SettingJavaRefreshImageButton.Location = new Point(Form1.MainForm.SettingJavaComboBox.Right + hGap, (parentContainerHeight - Form1.MainForm.SettingJavaRefreshImageButton.Height) / 2 + 8); ;
+            Form1.MainForm.SettingJavaRefreshImageButton.Location = new Point(Form1.MainForm.SettingJavaComboBox.Right + hGap, (parentContainerHeight - Form1.MainForm.SettingJavaRefreshImageButton.Height) / 2 + 8);
             Form1.MainForm.SettingJavaCustomButton.Location = new Point(Form1.MainForm.SettingJavaRefreshImageButton.Right + hGap, (parentContainerHeight - Form1.MainForm.SettingJavaCustomButton.Height) / 2 + 8);
 
             /******************** Server ********************/
@@ -45,7 +45,7 @@ namespace FastMC.ui
             int hGap2 = 20;
             int itemsWidth2 = Form1.MainForm.SettingServerComboBox.Width + hGap2 + Form1.MainForm.SettingServerRefreshImageButton.Width + hGap2 + Form1.MainForm.SettingServerCustomButton.Width;
             Form1.MainForm.SettingServerComboBox.Location = new Point((parentContainerWidth - itemsWidth2) / 2, (parentContainerHeight - Form1.MainForm.SettingServerComboBox.Height) / 2 + 8);
-            Form1.MainForm.SettingServerRefreshImageButton.Location = new Point(Form1.MainForm.SettingServerComboBox.Right + hGap2, (parentContainerHeight - Form1.MainForm.SettingServerRefreshImageButton.Height) / 2 + 8); ;
+            Form1.MainForm.SettingServerRefreshImageButton.Location = new Point(Form1.MainForm.SettingServerComboBox.Right + hGap2, (parentContainerHeight - Form1.MainForm.SettingServerRefreshImageButton.Height) / 2 + 8);
             Form1.MainForm.SettingServerCustomButton.Location = new Point(Form1.MainForm.SettingServerRefreshImageButton.Right + hGap2, (parentContainerHeight - Form1.MainForm.SettingServerCustomButton.Height) / 2 + 8);
 
             /******************** Memory ********************/
