@@ -30,9 +30,7 @@ namespace FastMC.ui
             int panelWidth = Form1.MainForm.ConfigGroupBox1.Width;
 
             Form1.MainForm.MotdLabel.Location = new Point(firstLocationX, 15);
-            // The vertical offset is half the height difference, so a taller input sits above the
-            // label top and both share a centre line. Example: label 20 and box 30 give top - (-10
-            // / 2) = top - (-5)... in C# -10 / 2 is -5, so the input sits 5 px higher.
+            // Each input's top is the label top less half of (label height - input height).
             Form1.MainForm.MotdTextBox.Location = new Point(panelWidth-Form1.MainForm.MotdTextBox.Width- rightMargin, Form1.MainForm.MotdLabel.Top - ((Form1.MainForm.MotdLabel.Height - Form1.MainForm.MotdTextBox.Height) / 2));
 
             Form1.MainForm.ServerIPLabel.Location = new Point(firstLocationX, Form1.MainForm.MotdLabel.Bottom + rowGap);
