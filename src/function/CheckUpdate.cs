@@ -36,7 +36,6 @@ namespace FastMC.function
             }
 
             //异步执行服务器列表,并确定最高版本
-            //创建 Task[] 数组
             //开始执行所有任务,并等待执行完成
             Task.WaitAll(tasks.ToArray());
             foreach (var item in tasks)

@@ -12,8 +12,7 @@ namespace FastMC.function
         /// </summary>
         public static string GetFrontText()
         {
-            string content = "这里是公告栏";
-            return content;
+            return "这里是公告栏";
         }
         /// <summary>
         /// 本机更新服务器: 环境变量 FASTMC_UPDATE_SERVER 中以 ; 分隔的地址, 各加上 path; 未设置时为 null
